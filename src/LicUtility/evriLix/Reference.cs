@@ -1044,4 +1044,915 @@ namespace LicUtility.evriLix {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://anl_tempuri.org/")]
+    public enum eStatus {
+        
+        SUCCESS,
+        
+        INVALID_COD_CLIENTE,
+        
+        STRING_REQUIRED,
+        
+        OBJ_REQUIRED,
+        
+        GENERIC_ERROR,
+    }
+
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://anl_tempuri.org/")]
+    public class ProductObj {
+        
+        private int nIdField;
+
+        public int NId {
+            get {
+                return this.nIdField;
+            }
+            set {
+                this.nIdField = value;
+            }
+        }
+        
+        private string csNomeField;
+
+        public string CsNome {
+            get {
+                return this.csNomeField;
+            }
+            set {
+                this.csNomeField = value;
+            }
+        }
+        
+        private string csLinkField;
+
+        public string CsLink {
+            get {
+                return this.csLinkField;
+            }
+            set {
+                this.csLinkField = value;
+            }
+        }
+    }
+
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://anl_tempuri.org/")]
+    public class ProductsObj {
+        
+        private ProductObj[] cProductsField;
+
+        public ProductObj[] CProducts {
+            get {
+                return this.cProductsField;
+            }
+            set {
+                this.cProductsField = value;
+            }
+        }
+    }
+
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://anl_tempuri.org/")]
+    public class ProductClienteObj {
+        
+        private string csCodAttivProdField;
+
+        public string CsCodAttivProd {
+            get {
+                return this.csCodAttivProdField;
+            }
+            set {
+                this.csCodAttivProdField = value;
+            }
+        }
+    }
+
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://anl_tempuri.org/")]
+    public class ProductsClienteObj {
+        
+        private ProductClienteObj[] cProductsField;
+
+        public ProductClienteObj[] CProducts {
+            get {
+                return this.cProductsField;
+            }
+            set {
+                this.cProductsField = value;
+            }
+        }
+    }
+
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://anl_tempuri.org/")]
+    public class OrdineObj {
+    }
+
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://anl_tempuri.org/")]
+    public class MessaggioObj {
+    }
+
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://anl_tempuri.org/")]
+    public class SearchClienteObj {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://anl_tempuri.org/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://anl_tempuri.org/", IsNullable=false)]
+    public class MyHeader : System.Web.Services.Protocols.SoapHeader {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void GetClienteByCodExtCompletedEventHandler(object sender, GetClienteByCodExtCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void GetClienteBySerialeCompletedEventHandler(object sender, GetClienteBySerialeCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void GetClienteByIdCompletedEventHandler(object sender, GetClienteByIdCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void GetClienteByLogin_PswCompletedEventHandler(object sender, GetClienteByLogin_PswCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void SaveClienteCompletedEventHandler(object sender, SaveClienteCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class SaveClienteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SaveClienteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public eStatus Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((eStatus)(this.results[0]));
+            }
+        }
+        
+        public ClienteObj cSavedCliente {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ClienteObj)(this.results[1]));
+            }
+        }
+        
+        public string csMess {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[2]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void SaveClienteByCategoriaCompletedEventHandler(object sender, SaveClienteByCategoriaCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class SaveClienteByCategoriaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SaveClienteByCategoriaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public eStatus Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((eStatus)(this.results[0]));
+            }
+        }
+        
+        public ClienteObj cSavedCliente {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ClienteObj)(this.results[1]));
+            }
+        }
+        
+        public string csMess {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[2]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void SaveNotaCompletedEventHandler(object sender, SaveNotaCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class SaveNotaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SaveNotaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public eStatus Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((eStatus)(this.results[0]));
+            }
+        }
+        
+        public ContattoObj cSavedContatto {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ContattoObj)(this.results[1]));
+            }
+        }
+        
+        public string csMess {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[2]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void SaveOrdineByProductsCompletedEventHandler(object sender, SaveOrdineByProductsCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class SaveOrdineByProductsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SaveOrdineByProductsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public eStatus Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((eStatus)(this.results[0]));
+            }
+        }
+        
+        public OrdineObj cSavedOrdine {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((OrdineObj)(this.results[1]));
+            }
+        }
+        
+        public string csMess {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[2]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void GetProdottiByCodExtClienteCompletedEventHandler(object sender, GetProdottiByCodExtClienteCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class GetProdottiByCodExtClienteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetProdottiByCodExtClienteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+        
+        public ProductsClienteObj cProdotti {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ProductsClienteObj)(this.results[1]));
+            }
+        }
+        
+        public string csMess {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[2]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void GetProdottoByIdCompletedEventHandler(object sender, GetProdottoByIdCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class GetProdottoByIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetProdottoByIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+        
+        public ProductObj cProdotto {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ProductObj)(this.results[1]));
+            }
+        }
+        
+        public string csMess {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[2]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void GetProdottiByCodAttivCompletedEventHandler(object sender, GetProdottiByCodAttivCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class GetProdottiByCodAttivCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetProdottiByCodAttivCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+        
+        public ProductsObj cProdotti {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ProductsObj)(this.results[1]));
+            }
+        }
+        
+        public string csMess {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[2]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void GetProdottiCompletedEventHandler(object sender, GetProdottiCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class GetProdottiCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetProdottiCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+        
+        public ProductsObj cProducts {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ProductsObj)(this.results[1]));
+            }
+        }
+        
+        public string csMess {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[2]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void GetContattoByIdCompletedEventHandler(object sender, GetContattoByIdCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void IsUtenteEnabledCompletedEventHandler(object sender, IsUtenteEnabledCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class IsUtenteEnabledCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal IsUtenteEnabledCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public eStatus Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((eStatus)(this.results[0]));
+            }
+        }
+        
+        public UtenteObj cUtente {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((UtenteObj)(this.results[1]));
+            }
+        }
+        
+        public string csMess {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[2]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void SearchClienteCompletedEventHandler(object sender, SearchClienteCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class SearchClienteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SearchClienteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public eStatus Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((eStatus)(this.results[0]));
+            }
+        }
+        
+        public ClienteObj[] cClienti {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ClienteObj[])(this.results[1]));
+            }
+        }
+        
+        public string csMess {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[2]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void GetMessaggioByClienteDestinatarioCompletedEventHandler(object sender, GetMessaggioByClienteDestinatarioCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class GetMessaggioByClienteDestinatarioCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetMessaggioByClienteDestinatarioCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public eStatus Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((eStatus)(this.results[0]));
+            }
+        }
+        
+        public MessaggioObj[] cMessaggi {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((MessaggioObj[])(this.results[1]));
+            }
+        }
+        
+        public string csMess {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[2]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void GetMessaggioExtByClienteDestinatarioCompletedEventHandler(object sender, GetMessaggioExtByClienteDestinatarioCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class GetMessaggioExtByClienteDestinatarioCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetMessaggioExtByClienteDestinatarioCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public eStatus Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((eStatus)(this.results[0]));
+            }
+        }
+        
+        public MessaggioObj[] cMessaggiExt {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((MessaggioObj[])(this.results[1]));
+            }
+        }
+        
+        public string csMess {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[2]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void GetCntMessaggioByClienteDestinatarioCompletedEventHandler(object sender, GetCntMessaggioByClienteDestinatarioCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void GetCntMessaggioByUtenteDestinatarioCompletedEventHandler(object sender, GetCntMessaggioByUtenteDestinatarioCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void GetMessaggioByIdCompletedEventHandler(object sender, GetMessaggioByIdCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class GetMessaggioByIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetMessaggioByIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public eStatus Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((eStatus)(this.results[0]));
+            }
+        }
+        
+        public MessaggioObj cMessaggio {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((MessaggioObj)(this.results[1]));
+            }
+        }
+        
+        public string csMess {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[2]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void DeleteMessaggioCompletedEventHandler(object sender, DeleteMessaggioCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void GetMessaggioByUtenteDestinatarioCompletedEventHandler(object sender, GetMessaggioByUtenteDestinatarioCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class GetMessaggioByUtenteDestinatarioCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetMessaggioByUtenteDestinatarioCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public eStatus Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((eStatus)(this.results[0]));
+            }
+        }
+        
+        public MessaggioObj[] cMessaggi {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((MessaggioObj[])(this.results[1]));
+            }
+        }
+        
+        public string csMess {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[2]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void SaveMessaggioToClientiCompletedEventHandler(object sender, SaveMessaggioToClientiCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class SaveMessaggioToClientiCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SaveMessaggioToClientiCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public eStatus Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((eStatus)(this.results[0]));
+            }
+        }
+        
+        public string csMess {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void SaveMessaggioToUtentiCompletedEventHandler(object sender, SaveMessaggioToUtentiCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class SaveMessaggioToUtentiCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SaveMessaggioToUtentiCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public eStatus Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((eStatus)(this.results[0]));
+            }
+        }
+        
+        public string csMess {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void SaveDocumentoClienteCompletedEventHandler(object sender, SaveDocumentoClienteCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class SaveDocumentoClienteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SaveDocumentoClienteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public eStatus Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((eStatus)(this.results[0]));
+            }
+        }
+        
+        public int nIdSavedDocumento {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[1]));
+            }
+        }
+        
+        public string csMess {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[2]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void GetDocumentiByClienteCompletedEventHandler(object sender, GetDocumentiByClienteCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class GetDocumentiByClienteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetDocumentiByClienteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public eStatus Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((eStatus)(this.results[0]));
+            }
+        }
+        
+        public DocumentoClienteObj[] cDocumenti {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DocumentoClienteObj[])(this.results[1]));
+            }
+        }
+        
+        public string csMess {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[2]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void GetDocumentoByIdCompletedEventHandler(object sender, GetDocumentoByIdCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class GetDocumentoByIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetDocumentoByIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public eStatus Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((eStatus)(this.results[0]));
+            }
+        }
+        
+        public DocumentoClienteObj cDocumento {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DocumentoClienteObj)(this.results[1]));
+            }
+        }
+        
+        public string csMess {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[2]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void UpdateMessaggioCompletedEventHandler(object sender, UpdateMessaggioCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void GetSpedizioneByIdClienteCompletedEventHandler(object sender, GetSpedizioneByIdClienteCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class GetSpedizioneByIdClienteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetSpedizioneByIdClienteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public eStatus Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((eStatus)(this.results[0]));
+            }
+        }
+        
+        public SpedizioneObj[] cSpedizioni {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((SpedizioneObj[])(this.results[1]));
+            }
+        }
+        
+        public string csMess {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[2]));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void DeleteDocumentoClienteCompletedEventHandler(object sender, DeleteDocumentoClienteCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void GetDatiGeneraliCompletedEventHandler(object sender, GetDatiGeneraliCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class GetDatiGeneraliCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetDatiGeneraliCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public eStatus Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((eStatus)(this.results[0]));
+            }
+        }
+        
+        public DatiGeneraliObj cDatiGenerali {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DatiGeneraliObj)(this.results[1]));
+            }
+        }
+        
+        public string csMess {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[2]));
+            }
+        }
+    }
 }
