@@ -47,7 +47,8 @@ namespace LicUtility.Tests
             Assert.Equal("10673", csCrc);
             Assert.Equal("165226", cMng.QTFCalcLicCap("IT", "IT", "123"));
         }
-            [Fact]
+
+        [Fact]
         public void GetFromCodice_ReadsTheFieldsOfASixPartCode()
         {
             ACTKeyMng cMng = new ACTKeyMng();
