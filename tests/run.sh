@@ -10,7 +10,7 @@ if ! mysqladmin ping --silent 2>/dev/null; then
 fi
 mysql -uroot <<'SQL'
 CREATE DATABASE IF NOT EXISTS licutility_test;
-CREATE USER IF NOT EXISTS 'licutility'@'localhost' IDENTIFIED BY 'licutility';
+CREATE OR REPLACE USER 'licutility'@'localhost' IDENTIFIED BY 'lic;utility';
 GRANT ALL ON licutility_test.* TO 'licutility'@'localhost';
 SQL
 

@@ -15,9 +15,14 @@ namespace LicUtility
             cConn = null;
             try
             {
-                // The values are joined as they are, so none may contain ';'. The caller owns the
-                // opened connection and must close it. Failures throw rather than return a status.
-                string csConn = "Server=" + csIndIp + ";Database=" + csDbName + ";Uid=" + csLogin + ";Pwd=" + csPsw;
+                // The builder quotes each value, so a ';' in a password stays part of it. The caller
+                // owns the opened connection and must close it. Failures throw rather than return a status.
+                MySqlConnectionStringBuilder cConnStr = new MySqlConnectionStringBuilder();
+                cConnStr.Server = csIndIp;
+                cConnStr.Database = csDbName;
+                cConnStr.UserID = csLogin;
+                cConnStr.Password = csPsw;
+                string csConn = cConnStr.ConnectionString;
                 cConn = new MySqlConnection(csConn);
                 cConn.Open();
             }

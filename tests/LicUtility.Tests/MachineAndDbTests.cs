@@ -24,7 +24,7 @@ namespace LicUtility.Tests
         public void ConnectMySql_OpensWithAGoodLoginAndThrowsWithABadOne()
         {
             Assert.Equal(LicStatus.eStatus.SUCCESS,
-                LicDbMng.ConnectMySql("localhost", "licutility", "licutility", "licutility_test", out MySqlConnection cConn));
+                LicDbMng.ConnectMySql("localhost", "licutility", "lic;utility", "licutility_test", out MySqlConnection cConn));
             using (cConn)
             {
                 Assert.Equal(ConnectionState.Open, cConn.State);
