@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using LicUtility;
 using LicUtility.LicService;
 using Microsoft.Win32;
 
@@ -153,7 +152,7 @@ namespace LicUtility
         public string GetInstallationDir()
         {
             RegistryKey registryKey = null;
-            string empty = string.Empty;
+            string csDirInstallazione = string.Empty;
             try
             {
                 if (!ExistKeysRegistro())
@@ -164,9 +163,9 @@ namespace LicUtility
                 registryKey = Registry.CurrentUser.OpenSubKey(csRegKeyRegistration_);
                 if (registryKey != null)
                 {
-                    empty = (string)registryKey.GetValue("DirInstallazione");
+                    csDirInstallazione = (string)registryKey.GetValue("DirInstallazione");
                     registryKey.Close();
-                    return empty;
+                    return csDirInstallazione;
                 }
 
                 throw new Exception("error: ERRORE NEL LEGGERE IL REGISTRO DI SISTEMA");
@@ -779,16 +778,16 @@ namespace LicUtility
 
             RegistryKey registryKey = null;
             registryKey = Registry.CurrentUser.OpenSubKey(csRegKeyRegistration_, true);
-            string text = (string)registryKey.GetValue("CodiceApp");
-            string text2 = (string)registryKey.GetValue("CodFido");
-            string text3 = (string)registryKey.GetValue("Key");
-            string text4 = (string)registryKey.GetValue("NSerie");
-            GetDataScadFromCodice(text3, out var nDataScad);
+            string csCodiceApp = (string)registryKey.GetValue("CodiceApp");
+            string csCodFido = (string)registryKey.GetValue("CodFido");
+            string csCodice = (string)registryKey.GetValue("Key");
+            string csNSerie = (string)registryKey.GetValue("NSerie");
+            GetDataScadFromCodice(csCodice, out var nDataScad);
             DateTime cData = default(DateTime);
             GetDateFromOle(nDataScad, out cData);
             if (nDataScad == 0)
             {
-                return "Codice: " + text + "; cliente: " + text2 + "; serie: " + text4;
+                return "Codice: " + csCodiceApp + "; cliente: " + csCodFido + "; serie: " + csNSerie;
             }
 
             return "in scadenza il " + cData.ToShortDateString();
